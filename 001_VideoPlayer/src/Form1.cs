@@ -24,7 +24,7 @@ namespace VideoPlayer
         public Form1()
         {
             this.InitializeComponent();
-            Form1.playfile = Application.StartupPath + "\\player.jpg";
+            Form1.playfile = System.IO.Path.Combine(Application.StartupPath, "player.jpg");
             this.InitBrowser();
         }
 
