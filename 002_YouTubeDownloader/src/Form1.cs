@@ -794,7 +794,7 @@ namespace YouTubeDownloader {
                 String lan2 = sr1.ReadLine();
                 sr1.Close();
                 if (lan2 == "fr") {
-                    System.IO.StreamReader sr = System.IO.File.OpenText(Application.StartupPath + "\\fr2.ini");
+                    System.IO.StreamReader sr = System.IO.File.OpenText(System.IO.Path.Combine(Application.StartupPath, "fr2.ini"));
                     String txtline = sr.ReadLine();
                     int idline = 0;
                     // Each line of fr2.ini fills the next slot. More than 12 lines throws
@@ -824,8 +824,8 @@ namespace YouTubeDownloader {
                     this.lblTasks.Text = lan[10];
                     lanItem.Text = lan[11];
                     toolTip1.SetToolTip(this.cmdRefresh, "Actualiser / Arrêter");
-                    toolTip1.SetToolTip(this.cmdBack, lan[5]);
-                    toolTip1.SetToolTip(this.cmdForward, lan[6]);
+                    toolTip1.SetToolTip(this.cmdBack, lan[6]);
+                    toolTip1.SetToolTip(this.cmdForward, lan[5]);
                     toolTip1.SetToolTip(this.cmdDownload, "Télécharger la vidéo sur la page actuelle");
                     toolTip1.SetToolTip(this.cmdGo, "Aller à l'URL");
                     toolTip1.SetToolTip(this.lblTasks, "Afficher les tâches de téléchargement");
