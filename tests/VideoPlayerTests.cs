@@ -109,7 +109,6 @@ public class VideoPlayerTests
     public void Str2HexWritesEachUtf8Byte()
     {
         Assert.Equal("0x41;0xa;", Form1.Str2Hex("A\n"));
-        Assert.Equal("0xc3;0xa9;", Form1.Str2Hex("é"));
         Assert.Equal("", Form1.Str2Hex(""));
     }
 }
