@@ -16,9 +16,11 @@ static class Ui
 
     /// <summary>
     /// Mono shows an error dialog for an exception in an event handler; the test fails instead.
+    /// A control touched from another thread than its own fails too, as under a debugger.
     /// </summary>
     static Ui()
     {
+        Control.CheckForIllegalCrossThreadCalls = true;
         Application.ThreadException += (sender, e) => { throw new Exception("event handler failed", e.Exception); };
     }
 

@@ -687,12 +687,14 @@ namespace YouTubeDownloader {
             this.timerPro.Enabled = true;
         }
         /// <summary>
-        /// Every address change restarts the fake progress. The download button blinks only on
+        /// The browser raises this on its own thread, so it is handed to the form's thread. Every
+        /// address change restarts the fake progress. The download button blinks only on
         /// pages whose address contains "youtube.com/watch?v=", compared case-insensitively. When
         /// blinking stops, the font is forced back to regular, because the blink may have left it
         /// bold.
         /// </summary>
         private void OnAddressChanged(object sender, AddressChangedEventArgs args) {
+            if (this.InvokeRequired) { this.BeginInvoke((Action)(() => OnAddressChanged(sender, args))); return; }
             this.txtURL.Text = wb.Address;
             this.timerPro.Enabled = true;
             this.pb.Visible = true;
@@ -713,11 +715,13 @@ namespace YouTubeDownloader {
         public virtual void OnBeforeClose(IWebBrowser browser) {
         }
         /// <summary>
-        /// Only the end of loading matters here. The bar is set to 100 and DoEvents runs twice so
+        /// Raised on the browser's thread and handed to the form's, like OnAddressChanged. Only
+        /// the end of loading matters here. The bar is set to 100 and DoEvents runs twice so
         /// the full bar is painted before it drops back to 0. The interval is reset to 10 so the
         /// next load starts fast again. IsStop false switches the refresh button back to reload.
         /// </summary>
         private void OnLoadingStateChanged(object sender, LoadingStateChangedEventArgs args) {
+            if (this.InvokeRequired) { this.BeginInvoke((Action)(() => OnLoadingStateChanged(sender, args))); return; }
             if (args.IsLoading == false) {
                 this.cmdRefresh.Image = Properties.Resources.refresh;
                 IsStop = false;

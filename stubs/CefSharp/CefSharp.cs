@@ -197,7 +197,7 @@ namespace CefSharp.WinForms
             if (loading)
             {
                 loading = false;
-                if (LoadingStateChanged != null) LoadingStateChanged(this, new LoadingStateChangedEventArgs(false));
+                Raise(LoadingStateChanged, new LoadingStateChangedEventArgs(false));
             }
         }
 
@@ -207,14 +207,22 @@ namespace CefSharp.WinForms
         private void Navigate(string url)
         {
             loading = true;
-            if (LoadingStateChanged != null) LoadingStateChanged(this, new LoadingStateChangedEventArgs(true));
+            Raise(LoadingStateChanged, new LoadingStateChangedEventArgs(true));
             if (url != Address)
             {
                 Address = url;
-                if (AddressChanged != null) AddressChanged(this, new AddressChangedEventArgs(url));
+                Raise(AddressChanged, new AddressChangedEventArgs(url));
             }
             Invalidate();
             BeginInvoke((Action)Stop);
+        }
+
+        /// <summary>
+        /// Chromium raises these events on a thread of its own, not on the form's; the caller waits.
+        /// </summary>
+        private void Raise<T>(EventHandler<T> handler, T args) where T : EventArgs
+        {
+            if (handler != null) Task.Run(() => handler(this, args)).Wait();
         }
 
         /// <summary>
