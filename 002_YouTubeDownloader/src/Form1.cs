@@ -688,7 +688,8 @@ namespace YouTubeDownloader {
         }
         /// <summary>
         /// The browser raises this on its own thread, so it is handed to the form's thread. Every
-        /// address change restarts the fake progress. The download button blinks only on
+        /// address change restarts the fake progress and makes the refresh button stop, as a link
+        /// in the page starts a load too. The download button blinks only on
         /// pages whose address contains "youtube.com/watch?v=", compared case-insensitively. When
         /// blinking stops, the font is forced back to regular, because the blink may have left it
         /// bold.
@@ -698,6 +699,8 @@ namespace YouTubeDownloader {
             this.txtURL.Text = wb.Address;
             this.timerPro.Enabled = true;
             this.pb.Visible = true;
+            this.cmdRefresh.Image = Properties.Resources.stop;
+            IsStop = true;
             if (this.txtURL.Text.ToLower().Contains("youtube.com/watch?v=")) {
                 this.timerAni.Enabled = true;
             } else {
