@@ -73,14 +73,14 @@ static class Ui
     }
 
     /// <summary>
-    /// Ends resizes as a user's drag would: below 480 x 360 in either side the window gets
-    /// 480 x 360, above it keeps its size, and the bottom bar is laid out again.
+    /// Ends resizes as a user's drag would: a side below 480 x 360 gets its minimum, the other
+    /// keeps its size, and the bottom bar is laid out again.
     /// </summary>
     public static void CheckResizeEnd(Form form)
     {
         form.Size = new Size(600, 300);
         Raise(form, "OnResizeEnd");
-        Assert.Equal(new Size(480, 360), form.Size);
+        Assert.Equal(new Size(600, 360), form.Size);
 
         form.Size = new Size(700, 500);
         Raise(form, "OnResizeEnd");

@@ -133,13 +133,10 @@ namespace VideoPlayer
         private void Form1_ResizeEnd(object sender, EventArgs e)
         {
 
-            // If either side falls below 480 x 360, both are reset, so a window of 600 x 300
-            // becomes 480 x 360 and loses width.
-            if (this.Width < 480 || this.Height < 360)
-            {
-                this.Width = 480;
-                this.Height = 360;
-            }
+            // Each side that falls below 480 x 360 is set to its minimum, so a window of 600 x 300
+            // becomes 600 x 360.
+            if (this.Width < 480) this.Width = 480;
+            if (this.Height < 360) this.Height = 360;
 
             try
             {

@@ -878,14 +878,12 @@ namespace YouTubeDownloader {
             }
         }
         /// <summary>
-        /// If either dimension falls below its minimum, both are reset to 480x360. Then the bottom
+        /// A side that falls below its minimum, 480 wide or 360 high, is set to it. Then the bottom
         /// bar is laid out again with the same spacing as in Form1_Load. Layout errors are ignored.
         /// </summary>
         private void Form1_ResizeEnd(object sender, EventArgs e) {
-            if (this.Width < 480 || this.Height < 360) {
-                this.Width = 480;
-                this.Height = 360;
-            }
+            if (this.Width < 480) this.Width = 480;
+            if (this.Height < 360) this.Height = 360;
             try {
                 this.lblPb.Left = this.cmdDownload.Left + this.cmdDownload.Width + 10;
                 this.downloadPb.Left = this.lblPb.Left + this.lblPb.Width + 10;
