@@ -1172,15 +1172,17 @@ range.insertNode(node);
 
         /// <summary>
         /// Runs every 500 ms while a watch page is shown, flipping the download button between bold
-        /// and regular to draw attention.
+        /// and regular to draw attention. The font it replaces is released.
         /// </summary>
         private void timerAni_Tick(object sender, EventArgs e) {
+            System.Drawing.Font oldFont = this.cmdDownload.Font;
             if (this.cmdDownload.Font.Bold == true) {
                 this.cmdDownload.Font = new System.Drawing.Font(this.cmdDownload.Font, System.Drawing.FontStyle.Regular);
             } else {
                 this.cmdDownload.Font = new System.Drawing.Font(this.cmdDownload.Font, System.Drawing.FontStyle.Bold);
             
             }
+            oldFont.Dispose();
         }
 
         private void devToolStripMenuItem_Click(object sender, EventArgs e) {
