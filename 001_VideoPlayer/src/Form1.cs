@@ -163,15 +163,15 @@ namespace VideoPlayer
 
         public static string Str2Hex(string s)
         {
-            string str1 = "";
+            string strout = "";
             byte[] bytes = Encoding.UTF8.GetBytes(s);
             for (int index = 0; index < bytes.Length; ++index)
             {
                 // Hex digits are not zero-padded, so byte 0x0A gives "0xa;"; each byte is followed
                 // by ";", and empty input returns "".
-                str1 = str1 + "0x" + Convert.ToString((int)bytes[index], 16) + ";";
+                strout = strout + "0x" + Convert.ToString(bytes[index], 16) + ";";
             }
-            return str1;
+            return strout;
         }
 
         private void cmdBack_Click(object sender, EventArgs e)
@@ -226,12 +226,12 @@ namespace VideoPlayer
 
         private void forwardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.cmdForward_Click((object)this.cmdForward, (EventArgs)null);
+            this.cmdForward_Click(this.cmdForward, null);
         }
 
         private void backwardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.cmdBack_Click((object)this.cmdBack, (EventArgs)null);
+            this.cmdBack_Click(this.cmdBack, null);
         }
 
         private void cmdTasks_Click(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace VideoPlayer
 
         private void lblTasks_Click(object sender, EventArgs e)
         {
-            this.cmdTasks_Click((object)this.cmdTasks, (EventArgs)null);
+            this.cmdTasks_Click(this.cmdTasks, null);
         }
 
         private void cmdDownload_Click(object sender, EventArgs e)
