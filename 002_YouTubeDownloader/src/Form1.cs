@@ -864,7 +864,7 @@ namespace YouTubeDownloader {
                 this.cmdRefresh.Image = Properties.Resources.stop;
                 this.timerPro.Enabled = true;
                 this.pb.Visible = true;
-                (this.wb as ChromiumWebBrowser).Reload();
+                this.wb.Reload();
             } else {
                 IsStop = false;
                 this.cmdRefresh.Image = Properties.Resources.refresh;
@@ -874,7 +874,7 @@ namespace YouTubeDownloader {
                 Application.DoEvents();
                 this.timerPro.Interval = 10;
                 this.pb.Value = 0;
-                (this.wb as ChromiumWebBrowser).Stop();
+                this.wb.Stop();
             }
         }
         /// <summary>
@@ -982,16 +982,16 @@ range.insertNode(node);
             try {
                 if (System.IO.File.Exists(@"c:\tmpDownload\pb.tmp")) {
                     // Stays "0" if the read fails, so a locked file shows 0% instead of throwing.
-                    String str2 = "0";
+                    String percentText = "0";
                     try {
-                        str2 = System.IO.File.ReadAllText(@"c:\tmpDownload\pb.tmp");
+                        percentText = System.IO.File.ReadAllText(@"c:\tmpDownload\pb.tmp");
                     } catch {
                     }
-                    if (str2.Length > 0) {
+                    if (percentText.Length > 0) {
                         this.downloadPb.Maximum = 100;
-                        int mbyte = Convert.ToInt16(str2);
-                        if (mbyte > 100) mbyte = 100;
-                        this.downloadPb.Value = mbyte;
+                        int percent = Convert.ToInt16(percentText);
+                        if (percent > 100) percent = 100;
+                        this.downloadPb.Value = percent;
                     }
                 } else {
                     this.downloadPb.Value = 0;
